@@ -6,19 +6,13 @@ using stdole;
 namespace AxGdPicturePro4
 {
 	/// <summary>
-	/// The CLSID attribute tells AxHost which COM class to instantiate. DesignTimeVisible lets the
-	/// control appear in the designer toolbox.
+	/// Every member below checks ocx (declared with the class attributes in AxImaging.cs) first and
+	/// throws InvalidActiveXStateException, naming itself and MethodInvoke, instead of letting a
+	/// NullReferenceException escape. Any new pass-through must keep the same guard and the same
+	/// name string.
 	/// </summary>
-	[System.Windows.Forms.AxHost.ClsidAttribute("{cfff8126-ef8a-45eb-9333-3c3fa078bf2f}"), DesignTimeVisible(true)]
-	public class AxImaging : System.Windows.Forms.AxHost
+	public partial class AxImaging : System.Windows.Forms.AxHost
 	{
-		/// <summary>
-		/// Stays null until the ActiveX control has been created and attached. Every member below
-		/// checks it first and throws InvalidActiveXStateException, naming itself and MethodInvoke,
-		/// instead of letting a NullReferenceException escape. Any new pass-through must keep the
-		/// same guard and the same name string.
-		/// </summary>
-		private GdPicturePro4._Imaging ocx;
 		/// <summary>
 		/// Members are virtual so that a derived host can intercept individual calls. An override
 		/// that skips the null check should do so knowingly.

@@ -16,6 +16,104 @@ namespace GdPicturePro4 {
     public class GdViewerCntClass : _GdViewerCnt, GdViewerCnt, __GdViewerCnt_Event
     {
         /// <summary>
+        /// The slot placeholder and the properties of the class interface, in its order. Like every
+        /// member here they have no managed body; each DispId is the one the interface gives.
+        /// </summary>
+        public extern virtual void _VtblGap7_482();
+        [DispId(1745027114)]
+        public extern virtual ViewerBorderStyle BorderStyle { get; set; }
+        [DispId(1745027113)]
+        public extern virtual uint BackColor { get; set; }
+        [DispId(1745027112)]
+        public extern virtual int hdc { get; }
+        [DispId(1745027111)]
+        public extern virtual bool ScrollBars { get; set; }
+        [DispId(1745027110)]
+        public extern virtual bool EnableMenu { get; set; }
+        [DispId(1745027109)]
+        public extern virtual double Zoom { get; set; }
+        [DispId(1745027108)]
+        public extern virtual int ImageWidth { get; set; }
+        [DispId(1745027107)]
+        public extern virtual int ImageHeight { get; set; }
+        [DispId(1745027105)]
+        public extern virtual ViewerMouseMode MouseMode { get; set; }
+        [DispId(1745027104)]
+        public extern virtual uint RectBorderColor { get; set; }
+        [DispId(1745027103)]
+        public extern virtual int ZoomStep { get; set; }
+        [DispId(1745027102)]
+        public extern virtual short RectBorderSize { get; set; }
+        [DispId(1745027101)]
+        public extern virtual bool ClipControls { get; set; }
+        [DispId(1745027100)]
+        public extern virtual short ScrollSmallChange { get; set; }
+        [DispId(1745027099)]
+        public extern virtual short ScrollLargeChange { get; set; }
+        [DispId(1745027098)]
+        public extern virtual float VerticalResolution { get; set; }
+        [DispId(1745027097)]
+        public extern virtual float HorizontalResolution { get; set; }
+        [DispId(1745027096)]
+        public extern virtual int NumPages { get; set; }
+        [DispId(1745027095)]
+        public extern virtual int Currentpage { get; set; }
+        [DispId(1745027094)]
+        public extern virtual bool SilentMode { get; set; }
+        [DispId(1745027093)]
+        public extern virtual int PdfDpiRendering { get; set; }
+        [DispId(1745027092)]
+        public extern virtual bool pdfForceTemporaryMode { get; set; }
+        [DispId(1745027091)]
+        public extern virtual bool ImageForceTemporaryMode { get; set; }
+        [DispId(1745027090)]
+        public extern virtual bool SkipImageResolution { get; set; }
+        [DispId(1745027089)]
+        public extern virtual int hwnd { get; }
+        [DispId(1745027088)]
+        public extern virtual bool LockControl { get; set; }
+        [DispId(1745027087)]
+        public extern virtual ViewerZoomMode ZoomMode { get; set; }
+        [DispId(1745027086)]
+        public extern virtual ViewerPdfRenderingMode PdfRenderingMode { get; set; }
+        [DispId(1745027085)]
+        public extern virtual ViewerRectBorderStyle RectBorderStyle { get; set; }
+        [DispId(1745027084)]
+        public extern virtual ViewerRectDrawMode RectDrawMode { get; set; }
+        [DispId(1745027083)]
+        public extern virtual bool Enabled { get; set; }
+        [DispId(1745027082)]
+        public extern virtual bool EnableMouseWheel { get; set; }
+        [DispId(1745027081)]
+        public extern virtual int ImageLeftCoord { get; set; }
+        [DispId(1745027080)]
+        public extern virtual int ImageTopCoord { get; set; }
+        [DispId(1745027079)]
+        public extern virtual ViewerImagePosition ImageAlignment { get; set; }
+        [DispId(1745027078)]
+        public extern virtual bool AnimateGIF { get; set; }
+        [DispId(1745027077)]
+        public extern virtual ViewerAppearance Appearance { get; set; }
+        [DispId(1745027076)]
+        public extern virtual ViewerBackStyleMode BackStyle { get; set; }
+        [DispId(1745027075)]
+        public extern virtual bool ScrollOptimization { get; set; }
+        [DispId(1745027074)]
+        public extern virtual QualityMode ViewerQuality { get; set; }
+        [DispId(1745027073)]
+        public extern virtual bool ViewerQualityAuto { get; set; }
+        [DispId(1745027072)]
+        public extern virtual string LicenseKEY { get; set; }
+        [DispId(1745027325)]
+        public extern virtual bool ForcePictureMode { get; set; }
+        [DispId(1745027406)]
+        public extern virtual stdole.StdPicture MouseIcon { get; set; }
+        [DispId(1745027405)]
+        public extern virtual bool KeepImagePosition { get; set; }
+        [DispId(1745027404)]
+        public extern virtual ViewerMouseWheelMode MouseWheelMode { get; set; }
+
+        /// <summary>
         /// Each DispId must match the dispatch ID in the type library. Late-bound callers find
         /// members by this number, so renumbering or reordering would route calls to the wrong
         /// native member.

@@ -14,7 +14,7 @@ namespace GdPicturePro4
   [ComImport]
   [TypeLibType(16)]
   [Guid("C5F9F18F-9846-4CC0-AC13-3A4F5793A77E")]
-  public interface GdViewerCnt___v1
+  public interface _GdViewerCnt
   {
     /// <summary>
     /// Stands in for seven vtable slots that precede the first member declared here, so later

@@ -11,7 +11,7 @@ namespace GdPicturePro4
     [ComImport]
     [Guid("127E81EA-0375-4844-AE25-66E389BEE008")]
     [TypeLibType(TypeLibTypeFlags.FHidden)]
-    public interface GdViewer___v0
+    public interface _GdViewer
     {
         /// <summary>
         /// Each member of a ComImport interface binds to a vtable slot by its position, so this

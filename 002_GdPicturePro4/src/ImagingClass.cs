@@ -15,6 +15,11 @@ namespace GdPicturePro4
 	public class ImagingClass : _Imaging, Imaging, __Imaging_Event
 	{
 		/// <summary>
+		/// The slot placeholder that _Imaging and Imaging declare ahead of their first method.
+		/// </summary>
+		public virtual extern void _VtblGap7_482();
+		
+		/// <summary>
 		/// Every member of this class is a body-less virtual extern. The runtime forwards each call
 		/// to the COM object, so nothing can be added here as managed logic. Each DispId must match
 		/// the identifier the component publishes, or late-bound callers reach the wrong method or
@@ -571,7 +576,7 @@ namespace GdPicturePro4
 		/// Mode is a short defaulting to 1. Callers passing an int must narrow it explicitly.
 		/// </summary>
 		[DispId(1610809486)]
-		public virtual extern ImagingStatus SetBlackNWhiteEffect([In()] [Optional()] [DefaultParameterValue(1)] short nMode);
+		public virtual extern ImagingStatus SetBlackNWhiteEffect([In()] [Optional()] [DefaultParameterValue((short)1)] short nMode);
 		
 		/// <summary>
 		/// Takes an explicit threshold instead of a mode.

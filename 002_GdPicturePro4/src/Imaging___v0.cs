@@ -9,7 +9,7 @@ namespace GdPicturePro4
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.Guid("24C86949-29C9-4563-802C-A521BD8EC1B2")]
-    public interface Imaging___v0
+    public interface Imaging
     {
         /// <summary>
         /// Placeholder for 482 vtable slots starting at slot 7, after the three IUnknown and four

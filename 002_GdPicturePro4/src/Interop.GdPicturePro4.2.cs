@@ -9,7 +9,7 @@ namespace GdPicturePro4 {
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(16)))]
     [System.Runtime.InteropServices.GuidAttribute("4AC62C03-04AD-49D0-B43D-DE777040AFB3")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    public interface GdViewerCnt___v0 {
+    public interface GdViewerCnt {
         
         /// <summary>
         /// The getter and setter share one DISPID, as an OLE Automation property must. The

@@ -13,7 +13,7 @@ namespace GdPicturePro4
   [Guid("337A23DE-849E-4B0A-BD06-84D4BD454067")]
   [TypeLibType(16)]
   [ComImport]
-  public interface GdViewer___v1
+  public interface GdViewer
   {
     /// <summary>
     /// Placeholder that reserves vtable slots ahead of the first real member, so that BorderStyle

@@ -165,7 +165,6 @@ namespace GdPicturePro4
     /// The following delegates are used by a client that will listen to the events
     /// </summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     public delegate void __GdViewer_DataReceivedEventHandler([System.Runtime.InteropServices.In()] int nPercentProgress, [System.Runtime.InteropServices.In()] int nLeftToTransfer, [System.Runtime.InteropServices.In()] int nTotalLength);
 
     /// <summary>
@@ -174,7 +173,6 @@ namespace GdPicturePro4
     /// line up with the handler.
     /// </summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     public delegate void __GdViewer_ZoomChangeEventHandler();
 
     /// <summary>
@@ -182,7 +180,6 @@ namespace GdPicturePro4
     /// listings. ComVisible(false) keeps it out of exports to COM. It is only used on the .NET
     /// side, to wrap the ScrollControl callback (DispId 3).
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void __GdViewer_ScrollControlEventHandler();
 
@@ -190,7 +187,6 @@ namespace GdPicturePro4
     /// ZoomChanged (DispId 4) is a separate callback from ZoomChange (DispId 2). Keep the two
     /// delegates apart so that a handler wired to one is never called for the other.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void __GdViewer_ZoomChangedEventHandler();
 
@@ -198,7 +194,6 @@ namespace GdPicturePro4
     /// Used for PageChange (DispId 5). It has no arguments, so a handler has to read the current
     /// page from the control itself.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void __GdViewer_PageChangeEventHandler();
 
@@ -206,14 +201,12 @@ namespace GdPicturePro4
     /// Used for PictureChange (DispId 6). The interface raises this both when a new file is loaded
     /// and when one is appended, so a handler cannot tell which case it is from this call alone.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void __GdViewer_PictureChangeEventHandler();
 
     /// <summary>
     /// Used for Displayed (DispId 7). It has no arguments and carries no file or page value.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void __GdViewer_DisplayedEventHandler();
 
@@ -224,7 +217,6 @@ namespace GdPicturePro4
     /// the dispinterface slot.
     /// </summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     public delegate void __GdViewer_KeyPressControlEventHandler([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] ref short KeyAscii);
 
     /// <summary>
@@ -232,7 +224,6 @@ namespace GdPicturePro4
     /// Swapping them, or widening them to int, would break the match with the __GdViewer
     /// declaration. Values the handler writes are marshaled back to the control.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void __GdViewer_KeyUpControlEventHandler([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] ref short KeyCode, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] ref short shift);
 
@@ -241,7 +232,6 @@ namespace GdPicturePro4
     /// be merged into one delegate type without losing the separate event identity in the source
     /// interface.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void __GdViewer_KeyDownControlEventHandler([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] ref short KeyCode, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] ref short shift);
 
@@ -250,7 +240,6 @@ namespace GdPicturePro4
     /// DispId 11. The coordinates are 32-bit floats, not ints. All four are In and Out, so any
     /// value the handler assigns flows back to the control.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void __GdViewer_MouseMoveControlEventHandler([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] ref short Button, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] ref short shift, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] ref float X, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] ref float y);
 
@@ -258,7 +247,6 @@ namespace GdPicturePro4
     /// Used for ClickControl (DispId 12). No button or position is passed, so a handler that needs
     /// them has to keep what the mouse down and up events supplied.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void __GdViewer_ClickControlEventHandler();
 
@@ -266,14 +254,12 @@ namespace GdPicturePro4
     /// Used for DblClickControl (DispId 13). It has no arguments, like ClickControl.
     /// </summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     public delegate void __GdViewer_DblClickControlEventHandler();
 
     /// <summary>
     /// Same four-argument shape as MouseMove: short, short, float, float, all ref In/Out. It is
     /// bound to DispId 14, and the order and types have to stay in step with the interface method.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void __GdViewer_MouseDownControlEventHandler([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] ref short Button, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] ref short shift, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] ref float X, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] ref float y);
 
@@ -282,7 +268,6 @@ namespace GdPicturePro4
     /// same as MouseDown and has to stay identical to the interface.
     /// </summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     public delegate void __GdViewer_MouseUpControlEventHandler([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] ref short Button, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] ref short shift, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] ref float X, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] ref float y);
 
     /// <summary>
@@ -290,14 +275,12 @@ namespace GdPicturePro4
     /// control's dimensions itself.
     /// </summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     public delegate void __GdViewer_ResizeControlEventHandler();
 
     /// <summary>
     /// The following delegates are used by a client that will listen to the events
     /// </summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     public delegate void __GdViewerCnt_DataReceivedEventHandler([System.Runtime.InteropServices.In()] int nPercentProgress, [System.Runtime.InteropServices.In()] int nLeftToTransfer, [System.Runtime.InteropServices.In()] int nTotalLength);
 
     /// <summary>
@@ -306,7 +289,6 @@ namespace GdPicturePro4
     /// cannot be assigned to the other without wrapping.
     /// </summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     public delegate void __GdViewerCnt_ZoomChangeEventHandler();
 
     /// <summary>
@@ -314,7 +296,6 @@ namespace GdPicturePro4
     /// the __GdViewer delegates.
     /// </summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     public delegate void __GdViewerCnt_ScrollControlEventHandler();
 
     /// <summary>
@@ -322,13 +303,11 @@ namespace GdPicturePro4
     /// just as in the __GdViewer set.
     /// </summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     public delegate void __GdViewerCnt_ZoomChangedEventHandler();
 
     /// <summary>
     /// PageChange for __GdViewerCnt (DispId 5). It takes no arguments.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void __GdViewerCnt_PageChangeEventHandler();
 
@@ -336,7 +315,6 @@ namespace GdPicturePro4
     /// PictureChange for __GdViewerCnt (DispId 6). It covers both a new file and an append, with
     /// nothing to tell them apart.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void __GdViewerCnt_PictureChangeEventHandler();
 
@@ -344,7 +322,6 @@ namespace GdPicturePro4
     /// Displayed for __GdViewerCnt (DispId 7). It takes no arguments.
     /// </summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     public delegate void __GdViewerCnt_DisplayedEventHandler();
 
     /// <summary>
@@ -353,7 +330,6 @@ namespace GdPicturePro4
     /// __GdViewerCnt.
     /// </summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     public delegate void __GdViewerCnt_KeyPressControlEventHandler([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] ref short KeyAscii);
 
     /// <summary>
@@ -361,14 +337,12 @@ namespace GdPicturePro4
     /// the order has to match the interface.
     /// </summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     public delegate void __GdViewerCnt_KeyUpControlEventHandler([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] ref short KeyCode, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] ref short shift);
 
     /// <summary>
     /// KeyDown for __GdViewerCnt (DispId 10). It has the same shape as KeyUp, but the types stay
     /// separate so each one maps to its own event.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void __GdViewerCnt_KeyDownControlEventHandler([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] ref short KeyCode, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] ref short shift);
 
@@ -378,21 +352,18 @@ namespace GdPicturePro4
     /// interface.
     /// </summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     public delegate void __GdViewerCnt_MouseMoveControlEventHandler([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] ref short Button, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] ref short shift, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] ref float X, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] ref float y);
 
     /// <summary>
     /// ClickControl for __GdViewerCnt (DispId 12). It takes no arguments.
     /// </summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     public delegate void __GdViewerCnt_ClickControlEventHandler();
 
     /// <summary>
     /// DblClickControl for __GdViewerCnt (DispId 13). It takes no arguments.
     /// </summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     public delegate void __GdViewerCnt_DblClickControlEventHandler();
 
     /// <summary>
@@ -400,7 +371,6 @@ namespace GdPicturePro4
     /// and values the handler writes are returned to the control.
     /// </summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     public delegate void __GdViewerCnt_MouseDownControlEventHandler([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] ref short Button, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] ref short shift, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] ref float X, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] ref float y);
 
     /// <summary>
@@ -408,13 +378,11 @@ namespace GdPicturePro4
     /// Button reporting the released button.
     /// </summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     public delegate void __GdViewerCnt_MouseUpControlEventHandler([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] ref short Button, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] ref short shift, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] ref float X, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] ref float y);
 
     /// <summary>
     /// ResizeControl for __GdViewerCnt (DispId 16). No size is passed to the handler.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void __GdViewerCnt_ResizeControlEventHandler();
 

@@ -17,10 +17,128 @@ namespace GdPicturePro4
     public class GdViewerClass : _GdViewer, GdViewer, __GdViewer_Event
     {
         /// <summary>
+        /// The slot placeholder and the properties of the class interface, in its order. Like every
+        /// member here they have no managed body; each DispId is the one the interface gives.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void _VtblGap7_482();
+        [DispId(0x6803002A)]
+        public virtual extern ViewerBorderStyle BorderStyle { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(0x68030029)]
+        public virtual extern uint BackColor { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(0x68030028)]
+        public virtual extern int hdc { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(0x68030027)]
+        public virtual extern bool ScrollBars { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(0x68030026)]
+        public virtual extern bool EnableMenu { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(0x68030025)]
+        public virtual extern double Zoom { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(0x68030024)]
+        public virtual extern int ImageWidth { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(0x68030023)]
+        public virtual extern int ImageHeight { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(0x68030021)]
+        public virtual extern ViewerMouseMode MouseMode { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(0x68030020)]
+        public virtual extern uint RectBorderColor { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(0x6803001F)]
+        public virtual extern int ZoomStep { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(0x6803001E)]
+        public virtual extern short RectBorderSize { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(0x6803001D)]
+        public virtual extern bool ClipControls { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(0x6803001C)]
+        public virtual extern short ScrollSmallChange { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(0x6803001B)]
+        public virtual extern short ScrollLargeChange { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(0x6803001A)]
+        public virtual extern float VerticalResolution { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(0x68030019)]
+        public virtual extern float HorizontalResolution { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(0x68030018)]
+        public virtual extern int NumPages { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(0x68030017)]
+        public virtual extern int Currentpage { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(0x68030016)]
+        public virtual extern bool SilentMode { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(0x68030015)]
+        public virtual extern int PdfDpiRendering { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(0x68030014)]
+        public virtual extern bool pdfForceTemporaryMode { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(0x68030013)]
+        public virtual extern bool ImageForceTemporaryMode { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(0x68030012)]
+        public virtual extern bool SkipImageResolution { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(0x68030011)]
+        public virtual extern int hwnd { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(0x68030010)]
+        public virtual extern bool LockControl { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(0x6803000F)]
+        public virtual extern ViewerZoomMode ZoomMode { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(0x6803000E)]
+        public virtual extern ViewerPdfRenderingMode PdfRenderingMode { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(0x6803000D)]
+        public virtual extern ViewerRectBorderStyle RectBorderStyle { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(0x6803000C)]
+        public virtual extern ViewerRectDrawMode RectDrawMode { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(0x6803000B)]
+        public virtual extern bool Enabled { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(0x6803000A)]
+        public virtual extern bool EnableMouseWheel { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(0x68030009)]
+        public virtual extern int ImageLeftCoord { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(0x68030008)]
+        public virtual extern int ImageTopCoord { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(0x68030007)]
+        public virtual extern ViewerImagePosition ImageAlignment { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(0x68030006)]
+        public virtual extern bool AnimateGIF { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(0x68030005)]
+        public virtual extern ViewerAppearance Appearance { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(0x68030004)]
+        public virtual extern ViewerBackStyleMode BackStyle { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(0x68030003)]
+        public virtual extern bool ScrollOptimization { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(0x68030002)]
+        public virtual extern QualityMode ViewerQuality { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(0x68030001)]
+        public virtual extern bool ViewerQualityAuto { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(0x68030000)]
+        public virtual extern string LicenseKEY { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(0x680300FD)]
+        public virtual extern bool ForcePictureMode { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(0x6803014E)]
+        public virtual extern stdole.StdPicture MouseIcon { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(0x6803014D)]
+        public virtual extern bool KeepImagePosition { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(0x6803014C)]
+        public virtual extern ViewerMouseWheelMode MouseWheelMode { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        /// <summary>
         /// Extern members with InternalCall have no managed body. The runtime dispatches each call
         /// through the COM interface by the DispId shown. A wrong DispId calls a different native
         /// member instead of failing.
         /// </summary>
+        /// <summary>
+        /// The events of __GdViewer_Event, raised by the control through its source interface.
+        /// </summary>
+        public virtual extern event __GdViewer_ResizeControlEventHandler ResizeControl;
+        public virtual extern event __GdViewer_MouseUpControlEventHandler MouseUpControl;
+        public virtual extern event __GdViewer_MouseDownControlEventHandler MouseDownControl;
+        public virtual extern event __GdViewer_DblClickControlEventHandler DblClickControl;
+        public virtual extern event __GdViewer_ClickControlEventHandler ClickControl;
+        public virtual extern event __GdViewer_MouseMoveControlEventHandler MouseMoveControl;
+        public virtual extern event __GdViewer_KeyDownControlEventHandler KeyDownControl;
+        public virtual extern event __GdViewer_KeyUpControlEventHandler KeyUpControl;
+        public virtual extern event __GdViewer_KeyPressControlEventHandler KeyPressControl;
+        public virtual extern event __GdViewer_DisplayedEventHandler Displayed;
+        public virtual extern event __GdViewer_PictureChangeEventHandler PictureChange;
+        public virtual extern event __GdViewer_PageChangeEventHandler PageChange;
+        public virtual extern event __GdViewer_ZoomChangedEventHandler ZoomChanged;
+        public virtual extern event __GdViewer_ScrollControlEventHandler ScrollControl;
+        public virtual extern event __GdViewer_ZoomChangeEventHandler ZoomChange;
+
         [DispId(0x6003005B)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Terminate();

@@ -3,6 +3,8 @@ namespace GdPicturePro4
 	using System;
 	using System.Runtime.InteropServices;
     
+#if LEFT_OUT_COPY
+	// Left out of the build: Interop.GdPicturePro4.GdViewerCnt.cs holds the copy that the callers compile against (README).
 	/// <summary>
 	/// This class provides declaration for the __GdViewer dispatch interface. 
 	/// </summary>
@@ -87,6 +89,7 @@ namespace GdPicturePro4
 
 	[ComVisible(false)]
 	public delegate void __GdViewer_DataReceivedEventHandler(System.Object Source, ref  bool Cancel);
+#endif
     
 	/// <summary>
 	/// This class provides declaration for __GdViewer's events interface. 
@@ -249,6 +252,8 @@ namespace GdPicturePro4
 	{
     }
 
+#if LEFT_OUT_COPY
+	// Left out of the build: __GdViewer_SinkHelper.cs holds the copy that the callers compile against (README).
     /// <summary>
 	/// This class helps sink exception events for the __GdViewer and its events interface. 
 	/// </summary>
@@ -311,6 +316,7 @@ namespace GdPicturePro4
 		{
 		}
 	}
+#endif
 
 	/// <summary>
 	/// This class provides Event-subscribing and event-unsubscribing services
@@ -1441,7 +1447,6 @@ namespace GdPicturePro4
 		// Implement Dispose() from IDisposable.
 		public void Dispose()
 		{
-			Finalize();
 			GC.SuppressFinalize(this);
 		}
 	}

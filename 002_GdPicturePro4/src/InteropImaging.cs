@@ -60,7 +60,6 @@ namespace GdPicturePro4
 		// Implement Dispose() from IDisposable.
 		public void Dispose()
 		{
-			Finalize();
 			GC.SuppressFinalize(this);
 		}
 	}

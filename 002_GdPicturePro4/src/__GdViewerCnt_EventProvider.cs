@@ -1065,12 +1065,11 @@ namespace GdPicturePro4 {
         }
 
         /// <summary>
-        /// Cleanup runs through Finalize. Suppressing finalization afterwards keeps the garbage
-        /// collector from running the finalizer again for this instance.
+        /// The provider has no finalizer of its own (Object.Finalize cannot be called from C#), so
+        /// Dispose only takes this instance off the garbage collector's finalization queue.
         /// </summary>
         public void Dispose()
         {
-            Finalize();
             GC.SuppressFinalize(this);
         }
     }
