@@ -15,7 +15,7 @@ namespace AxGdPicturePro4
     /// identify the same COM class.
     /// </summary>
     [DefaultEvent("DataReceived"), DesignTimeVisible(true), AxHost.ClsidAttribute("{88326f76-d496-4e26-b329-fb899fb135c0}")]
-    public class AxGdViewer : AxHost
+    public partial class AxGdViewer : AxHost
     {
         /// <summary>
         /// Set only in AttachInterfaces; null means the component is not available.

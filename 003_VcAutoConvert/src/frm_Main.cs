@@ -1226,7 +1226,6 @@ namespace VcAutoConvert
             this.cmb_TargetFormat.Name = "cmb_TargetFormat";
             this.cmb_TargetFormat.Size = new System.Drawing.Size(224, 21);
             this.cmb_TargetFormat.TabIndex = 3;
-            this.cmb_TargetFormat.Text = "Tagged Image File Format (*.TIF)";
             // 
             // cmd_Browse_Convert
             // 
@@ -1476,7 +1475,6 @@ namespace VcAutoConvert
             // 
             // FileSystemWatcher1
             // 
-            this.FileSystemWatcher1.EnableRaisingEvents = true;
             this.FileSystemWatcher1.Filter = "*.plt";
             this.FileSystemWatcher1.IncludeSubdirectories = true;
             this.FileSystemWatcher1.NotifyFilter = System.IO.NotifyFilters.LastWrite;
@@ -1550,9 +1548,9 @@ namespace VcAutoConvert
 		}
 
 		/// <summary>
-		/// Loads all settings from HKLM. Each subkey must already exist, because OpenSubKey returns
-		/// null for a missing key and the next GetValue then throws. Assigning control values here
-		/// fires their change handlers, which write the values straight back to the registry.
+		/// Loads all settings from HKLM. CreateSubKey opens each key, and creates it on the first
+		/// start, so the change handlers find it. Assigning control values here fires their change
+		/// handlers, which write the values straight back to the registry.
 		/// </summary>
 		private void frm_Main_Load(System.Object sender, System.EventArgs e)
 		{
@@ -1562,51 +1560,61 @@ namespace VcAutoConvert
             String sRegistered;
             sRegistered = "";
             //Registry überprüfen
-            objRegKey = Registry.LocalMachine.OpenSubKey("software\\TALSAREN\\VcAutoConvert");
+            objRegKey = Registry.LocalMachine.CreateSubKey("software\\TALSAREN\\VcAutoConvert");
             sRegistered = Conversions.ToString(objRegKey.GetValue("Serial", "Unregistered"));
             isRegistered = CheckRegistered(sRegistered);
             objRegKey.Close();
 
-            objRegKey = Registry.LocalMachine.OpenSubKey("software\\TALSAREN\\VcAutoConvert\\Monitor");
+            // Each section reads all its values and closes its key before it sets a control: the
+            // handlers that this fires open and close the same key, and under Mono closing one
+            // handle to a key leaves every other open handle to it reading only defaults.
+            objRegKey = Registry.LocalMachine.CreateSubKey("software\\TALSAREN\\VcAutoConvert\\Monitor");
             sTemp = Conversions.ToString(objRegKey.GetValue("MonitorPath", System.Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments)));
+			bool checkSubDirs = Conversions.ToBoolean(objRegKey.GetValue("CheckSubDirs", true));
+			string extension = Conversions.ToString(objRegKey.GetValue("Extension", ("plt")));
+			bool autoStart = Conversions.ToBoolean(objRegKey.GetValue("AutoStart", false));
+            Logging = Conversions.ToBoolean(objRegKey.GetValue("Logging", false));
+            objRegKey.Close();
 			txt_Monitor.Text = sTemp;
-			chk_Subdir.Checked = Conversions.ToBoolean(objRegKey.GetValue("CheckSubDirs", true));
-			sTemp = Conversions.ToString(objRegKey.GetValue("Extension", ("*.plt")));
+			chk_Subdir.Checked = checkSubDirs;
 			// A stored true fires chk_AutoStart_CheckedChanged, which disables Start and enables
 			// Stop.
-			chk_AutoStart.Checked = Conversions.ToBoolean(objRegKey.GetValue("AutoStart", false));
-
-            
-			txt_Extension.Text = sTemp;
-            Logging = Conversions.ToBoolean(objRegKey.GetValue("Logging", false));
+			chk_AutoStart.Checked = autoStart;
+			txt_Extension.Text = extension;
             chk_Logging.Checked = Logging;
-            objRegKey.Close();
 
-			objRegKey = Registry.LocalMachine.OpenSubKey("software\\TALSAREN\\VcAutoConvert\\Convert");
-			txt_Convert.Text = Conversions.ToString(objRegKey.GetValue("ConvertPath", ("C:\\Programme\\TALSAREN\\VcViewConvert\\VcViewConvert.exe")));
-			
-            cmb_TargetFormat.SelectedIndex = Conversions.ToInteger(objRegKey.GetValue("TargetFormat", 0));
+			objRegKey = Registry.LocalMachine.CreateSubKey("software\\TALSAREN\\VcAutoConvert\\Convert");
+			sTemp = Conversions.ToString(objRegKey.GetValue("ConvertPath", ("C:\\Programme\\TALSAREN\\VcViewConvert\\VcViewConvert.exe")));
+			int targetFormat = Conversions.ToInteger(objRegKey.GetValue("TargetFormat", 0));
+			bool storedKillSource = Conversions.ToBoolean(objRegKey.GetValue("KillSource", false));
+			decimal resX = Conversions.ToDecimal(objRegKey.GetValue("ResX", 300));
+			decimal resY = Conversions.ToDecimal(objRegKey.GetValue("ResY", 300));
+			objRegKey.Close();
+			txt_Convert.Text = sTemp;
+            cmb_TargetFormat.SelectedIndex = targetFormat;
 			// killSource is only updated by the CheckedChanged handler. That handler fires here
 			// only when the stored value is true.
-			chk_KillSource.Checked = Conversions.ToBoolean(objRegKey.GetValue("KillSource", false));
+			chk_KillSource.Checked = storedKillSource;
 			
 			// Maximum is raised before Value is set, because NumericUpDown rejects a value above
 			// its current Maximum (default 100), so 300 would throw. The Minimum of 100 is set
 			// afterward. A stored value outside 0 to 600 throws.
 			NumericUpDown1.Maximum = 600;
 			NumericUpDown2.Maximum = 600;
-			NumericUpDown1.Value = Conversions.ToDecimal(objRegKey.GetValue("ResX", 300));
-            NumericUpDown2.Value = Conversions.ToDecimal(objRegKey.GetValue("ResY", 300));
+			NumericUpDown1.Value = resX;
+            NumericUpDown2.Value = resY;
 			NumericUpDown1.Minimum = 100;
 			NumericUpDown2.Minimum = 100;
-			objRegKey.Close();
-			objRegKey = Registry.LocalMachine.OpenSubKey("software\\TALSAREN\\VcAutoConvert\\Watermark");
-			txt_Logo.Text = Conversions.ToString(objRegKey.GetValue("Logo", Environment.GetFolderPath(Environment.SpecialFolder.MyPictures) + "\\logo.tif"));
-			chk_Watermark.Checked = Conversions.ToBoolean(objRegKey.GetValue("Watermark", true));
-            insertWatermark = chk_Watermark.Checked;
+			objRegKey = Registry.LocalMachine.CreateSubKey("software\\TALSAREN\\VcAutoConvert\\Watermark");
+			sTemp = Conversions.ToString(objRegKey.GetValue("Logo", Environment.GetFolderPath(Environment.SpecialFolder.MyPictures) + "\\logo.tif"));
+			bool watermark = Conversions.ToBoolean(objRegKey.GetValue("Watermark", true));
 			// The stored value is one ARGB integer. The default -1 gives 255 for alpha, red, green
 			// and blue, which is opaque white.
 			gdPic.ColorGetARGBFromARGBValue(Conversions.ToInteger(objRegKey.GetValue("Transparent",-1)),ref Alpha,ref Red,ref Green,ref Blue);
+			objRegKey.Close();
+			txt_Logo.Text = sTemp;
+			chk_Watermark.Checked = watermark;
+            insertWatermark = chk_Watermark.Checked;
 			// Each assignment fires its ValueChanged handler, which writes Transparent back. Red,
 			// Green and Blue are already filled in by the call above, so the value written matches
 			// the one read.
@@ -1614,7 +1622,6 @@ namespace VcAutoConvert
 			num_Green.Value = Green;
 			num_Blue.Value = Blue;
 			System.Drawing.Color alphaBlueColor = System.Drawing.Color.FromArgb((int) Alpha,(int) Red,(int) Green,(int) Blue );
-			objRegKey.Close();
 
 
             // The filter puts "*." in front, so the extension is expected without a dot or
