@@ -1,12 +1,38 @@
 // Stand-in, not the real thing: the GdPicturePro4 Imaging control's members that frm_Main calls,
-// doing the work with System.Drawing. Reached through StandInHost's proxy, by name and parameter
-// types.
+// doing the work with System.Drawing (PDF through PDFsharp). Reached through StandInHost's proxy,
+// by name and parameter types.
+using System;
+using System.Collections.Generic;
 using System.Drawing;
+using System.Drawing.Drawing2D;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Linq;
+using System.Runtime.InteropServices;
+using GdPicturePro4;
+using PdfSharp.Drawing;
+using PdfSharp.Pdf;
 
 namespace AxGdPicturePro4
 {
     internal sealed class ImagingComponent
     {
+        /// <summary>
+        /// The open images by id, which the viewer shares. Ids start at 1, so 0 is never one.
+        /// </summary>
+        internal static readonly Dictionary<int, Bitmap> Images = new Dictionary<int, Bitmap>();
+        private static int lastId;
+
+        /// <summary>
+        /// The image that the size queries, effects, drawing and saving work on.
+        /// </summary>
+        private int native;
+
+        private Bitmap Native
+        {
+            get { return Images[native]; }
+        }
+
         public int ARGB(int nAlpha, int nRed, int nGreen, int nBlue)
         {
             return Color.FromArgb(nAlpha, nRed, nGreen, nBlue).ToArgb();
@@ -27,6 +53,328 @@ namespace AxGdPicturePro4
         public bool SetLicenseNumber(string sKey)
         {
             return false;
+        }
+
+        /// <summary>
+        /// Loads the file's first frame as a 32-bit ARGB image under a new id and makes it the
+        /// native image.
+        /// </summary>
+        public int CreateImageFromFile(string sFilePath)
+        {
+            Bitmap image;
+            try
+            {
+                using (Image file = Image.FromFile(sFilePath))
+                {
+                    image = NewLike(file, file.Width, file.Height, PixelFormat.Format32bppArgb);
+                    using (Graphics g = Graphics.FromImage(image))
+                    {
+                        g.DrawImage(file, new Rectangle(0, 0, file.Width, file.Height));
+                    }
+                }
+            }
+            catch (Exception ex) when (ex is IOException || ex is OutOfMemoryException || ex is ArgumentException || ex is ExternalException)
+            {
+                throw new IOException("The image file " + sFilePath + " cannot be read: " + ex.Message, ex);
+            }
+            native = ++lastId;
+            Images.Add(native, image);
+            return native;
+        }
+
+        public void SetNativeImage(int nImageID)
+        {
+            native = nImageID;
+        }
+
+        public int GetNativeImage()
+        {
+            return native;
+        }
+
+        public int GetWidth()
+        {
+            return Native.Width;
+        }
+
+        public int GetHeight()
+        {
+            return Native.Height;
+        }
+
+        /// <summary>
+        /// RotateFlipType's values are System.Drawing's (gdRotate90FlipN is Rotate90FlipNone).
+        /// </summary>
+        public ImagingStatus Rotate(GdPicturePro4.RotateFlipType nRotation)
+        {
+            Native.RotateFlip((System.Drawing.RotateFlipType)nRotation);
+            return default(ImagingStatus);
+        }
+
+        /// <summary>
+        /// InterpolationMode's values are System.Drawing's (5 is NearestNeighbor).
+        /// </summary>
+        public ImagingStatus ResizeImage(int nNewPictureWidth, int nNewPictureHeight, GdPicturePro4.InterpolationMode nInterpolationMode)
+        {
+            Bitmap resized = NewLike(Native, nNewPictureWidth, nNewPictureHeight, PixelFormat.Format32bppArgb);
+            using (Graphics g = Graphics.FromImage(resized))
+            {
+                g.InterpolationMode = (System.Drawing.Drawing2D.InterpolationMode)nInterpolationMode;
+                g.PixelOffsetMode = PixelOffsetMode.Half;
+                g.DrawImage(Native, new Rectangle(0, 0, nNewPictureWidth, nNewPictureHeight));
+            }
+            Replace(resized);
+            return default(ImagingStatus);
+        }
+
+        /// <summary>
+        /// Pixels of the colour (compared by red, green and blue) become fully transparent.
+        /// </summary>
+        public ImagingStatus SetTransparencyColorEffect(Colors nARGBColorValue)
+        {
+            Replace(WithoutColour(Native, nARGBColorValue));
+            return default(ImagingStatus);
+        }
+
+        public ImagingStatus SetHorizontalResolution(float nHorizontalresolution)
+        {
+            Native.SetResolution(nHorizontalresolution, Native.VerticalResolution);
+            return default(ImagingStatus);
+        }
+
+        public ImagingStatus SetVerticalResolution(float nVerticalresolution)
+        {
+            Native.SetResolution(Native.HorizontalResolution, nVerticalresolution);
+            return default(ImagingStatus);
+        }
+
+        /// <summary>
+        /// The text's top left corner is at the point; the angle turns it clockwise in degrees. The
+        /// font height is in pixels. A font name left out (Missing) is Arial.
+        /// </summary>
+        public ImagingStatus DrawRotatedText(float nAngle, string sText, int nDstX, int nDstY, int nFontHeight, GdPicturePro4.FontStyle nFontStyle = GdPicturePro4.FontStyle.FontStyleRegular, Colors nColor = Colors.Black, string sFontName = "Arial", bool bAntiAlias = false)
+        {
+            using (Graphics g = Graphics.FromImage(Native))
+            using (Font font = new Font(sFontName, nFontHeight, (System.Drawing.FontStyle)nFontStyle, GraphicsUnit.Pixel))
+            using (SolidBrush brush = new SolidBrush(Color.FromArgb((int)nColor)))
+            {
+                g.TextRenderingHint = bAntiAlias ? System.Drawing.Text.TextRenderingHint.AntiAlias : System.Drawing.Text.TextRenderingHint.SingleBitPerPixelGridFit;
+                g.TranslateTransform(nDstX, nDstY);
+                g.RotateTransform(nAngle);
+                g.DrawString(sText, font, brush, 0, 0);
+            }
+            return default(ImagingStatus);
+        }
+
+        /// <summary>
+        /// Draws the image, stretched to the rectangle, onto the native image, leaving out its
+        /// pixels of the transparent colour. The image may be the native image itself.
+        /// </summary>
+        public ImagingStatus DrawImageTransparencyColor(int nImageID, Colors nTransparentColor, int nDstX, int nDstY, int nDstWidth, int nDstHeight, GdPicturePro4.InterpolationMode nInterpolationMode)
+        {
+            using (Bitmap image = WithoutColour(Images[nImageID], nTransparentColor))
+            using (Graphics g = Graphics.FromImage(Native))
+            {
+                g.InterpolationMode = (System.Drawing.Drawing2D.InterpolationMode)nInterpolationMode;
+                g.DrawImage(image, new Rectangle(nDstX, nDstY, nDstWidth, nDstHeight));
+            }
+            return default(ImagingStatus);
+        }
+
+        /// <summary>
+        /// An 8-bit image with a gray palette; transparent parts count as white.
+        /// </summary>
+        public ImagingStatus ConvertTo8BppGrayScaleAdv()
+        {
+            Bitmap source = Native;
+            Bitmap gray = NewLike(source, source.Width, source.Height, PixelFormat.Format8bppIndexed);
+            ColorPalette palette = gray.Palette;
+            for (int i = 0; i < 256; i++)
+            {
+                palette.Entries[i] = Color.FromArgb(i, i, i);
+            }
+            gray.Palette = palette;
+            int[] argb = ReadPixels(source);
+            BitmapData data = gray.LockBits(new Rectangle(0, 0, gray.Width, gray.Height), ImageLockMode.WriteOnly, PixelFormat.Format8bppIndexed);
+            byte[] row = new byte[data.Stride];
+            for (int y = 0; y < gray.Height; y++)
+            {
+                for (int x = 0; x < gray.Width; x++)
+                {
+                    Color pixel = Color.FromArgb(argb[y * gray.Width + x]);
+                    double luminance = 0.299 * pixel.R + 0.587 * pixel.G + 0.114 * pixel.B;
+                    row[x] = (byte)Math.Round((luminance * pixel.A + 255.0 * (255 - pixel.A)) / 255.0);
+                }
+                Marshal.Copy(row, 0, data.Scan0 + y * data.Stride, data.Stride);
+            }
+            gray.UnlockBits(data);
+            Replace(gray);
+            return default(ImagingStatus);
+        }
+
+        /// <summary>
+        /// TifCompression's values are System.Drawing's EncoderValue (CompressionLZW 2,
+        /// CompressionCCITT4 4); a colour depth of 0 keeps the image's.
+        /// </summary>
+        public ImagingStatus SaveAsTiff(string sFilename, TifCompression nModeCompression, int nColorDepth)
+        {
+            EncoderParameters parameters = new EncoderParameters(nColorDepth > 0 ? 2 : 1);
+            parameters.Param[0] = new EncoderParameter(System.Drawing.Imaging.Encoder.Compression, (long)nModeCompression);
+            if (nColorDepth > 0)
+            {
+                parameters.Param[1] = new EncoderParameter(System.Drawing.Imaging.Encoder.ColorDepth, (long)nColorDepth);
+            }
+            Save(sFilename, ImageFormat.Tiff, parameters);
+            return default(ImagingStatus);
+        }
+
+        public ImagingStatus SaveAsJpeg(string sFilename, int nQuality)
+        {
+            EncoderParameters parameters = new EncoderParameters(1);
+            parameters.Param[0] = new EncoderParameter(System.Drawing.Imaging.Encoder.Quality, (long)nQuality);
+            Save(sFilename, ImageFormat.Jpeg, parameters);
+            return default(ImagingStatus);
+        }
+
+        public ImagingStatus SaveAsBmp(string sFilename)
+        {
+            Save(sFilename, ImageFormat.Bmp, null);
+            return default(ImagingStatus);
+        }
+
+        public ImagingStatus SaveAsPng(string sFilename)
+        {
+            Save(sFilename, ImageFormat.Png, null);
+            return default(ImagingStatus);
+        }
+
+        public ImagingStatus SaveAsGif(string sFilename)
+        {
+            Save(sFilename, ImageFormat.Gif, null);
+            return default(ImagingStatus);
+        }
+
+        /// <summary>
+        /// One page the image's size at its resolution, the image filling it.
+        /// </summary>
+        public bool SaveAsPdf(string sFilePath)
+        {
+            Bitmap image = Native;
+            try
+            {
+                using (MemoryStream png = new MemoryStream())
+                using (PdfDocument document = new PdfDocument())
+                {
+                    image.Save(png, ImageFormat.Png);
+                    png.Position = 0;
+                    PdfPage page = document.AddPage();
+                    page.Width = XUnit.FromInch(image.Width / image.HorizontalResolution);
+                    page.Height = XUnit.FromInch(image.Height / image.VerticalResolution);
+                    using (XGraphics gfx = XGraphics.FromPdfPage(page))
+                    using (XImage picture = XImage.FromStream(png))
+                    {
+                        gfx.DrawImage(picture, 0, 0, page.Width.Point, page.Height.Point);
+                    }
+                    document.Save(sFilePath);
+                }
+            }
+            catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException || ex is ArgumentException)
+            {
+                throw new IOException("The PDF file " + sFilePath + " cannot be written: " + ex.Message, ex);
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// Closing an id that is not open (0 for a watermark never loaded) does nothing.
+        /// </summary>
+        public ImagingStatus CloseImage(int nImageID)
+        {
+            Bitmap image;
+            if (Images.TryGetValue(nImageID, out image))
+            {
+                Images.Remove(nImageID);
+                image.Dispose();
+            }
+            return default(ImagingStatus);
+        }
+
+        /// <summary>
+        /// Saves the native image with the format's encoder. libgdiplus writes no indexed TIFF; then
+        /// the same pixels go out as a 24-bit copy.
+        /// </summary>
+        private void Save(string path, ImageFormat format, EncoderParameters parameters)
+        {
+            ImageCodecInfo encoder = ImageCodecInfo.GetImageEncoders().First(codec => codec.FormatID == format.Guid);
+            try
+            {
+                try
+                {
+                    Native.Save(path, encoder, parameters);
+                }
+                catch (NotImplementedException)
+                {
+                    using (Bitmap rgb = NewLike(Native, Native.Width, Native.Height, PixelFormat.Format24bppRgb))
+                    {
+                        using (Graphics g = Graphics.FromImage(rgb))
+                        {
+                            g.DrawImage(Native, new Rectangle(0, 0, rgb.Width, rgb.Height));
+                        }
+                        rgb.Save(path, encoder, parameters);
+                    }
+                }
+            }
+            catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException || ex is ArgumentException || ex is ExternalException)
+            {
+                throw new IOException("The image file " + path + " cannot be written: " + ex.Message, ex);
+            }
+        }
+
+        private void Replace(Bitmap image)
+        {
+            Images[native].Dispose();
+            Images[native] = image;
+        }
+
+        /// <summary>
+        /// A new image with the image's resolution; libgdiplus gives an image without a stored
+        /// resolution 0 dpi, where GDI+ gives it 96.
+        /// </summary>
+        private static Bitmap NewLike(Image image, int width, int height, PixelFormat format)
+        {
+            Bitmap copy = new Bitmap(width, height, format);
+            copy.SetResolution(image.HorizontalResolution > 0 ? image.HorizontalResolution : 96f, image.VerticalResolution > 0 ? image.VerticalResolution : 96f);
+            return copy;
+        }
+
+        /// <summary>
+        /// A 32-bit copy of the image in which the colour's pixels are fully transparent.
+        /// </summary>
+        private static Bitmap WithoutColour(Bitmap image, Colors colour)
+        {
+            int key = (int)colour & 0xFFFFFF;
+            int[] argb = ReadPixels(image);
+            for (int i = 0; i < argb.Length; i++)
+            {
+                if ((argb[i] & 0xFFFFFF) == key)
+                {
+                    argb[i] = key;
+                }
+            }
+            Bitmap copy = NewLike(image, image.Width, image.Height, PixelFormat.Format32bppArgb);
+            BitmapData data = copy.LockBits(new Rectangle(0, 0, copy.Width, copy.Height), ImageLockMode.WriteOnly, PixelFormat.Format32bppArgb);
+            Marshal.Copy(argb, 0, data.Scan0, argb.Length);
+            copy.UnlockBits(data);
+            return copy;
+        }
+
+        private static int[] ReadPixels(Bitmap image)
+        {
+            BitmapData data = image.LockBits(new Rectangle(0, 0, image.Width, image.Height), ImageLockMode.ReadOnly, PixelFormat.Format32bppArgb);
+            int[] argb = new int[image.Width * image.Height];
+            Marshal.Copy(data.Scan0, argb, 0, argb.Length);
+            image.UnlockBits(data);
+            return argb;
         }
     }
 }

@@ -171,8 +171,13 @@ namespace VcAutoConvert.Tests
             get { return Part<FileSystemWatcher>("FileSystemWatcher1"); }
         }
 
+        /// <summary>
+        /// The watcher is no part of the form's components, so it is stopped here before the
+        /// window goes.
+        /// </summary>
         public void Dispose()
         {
+            Watcher.EnableRaisingEvents = false;
             Form.Dispose();
         }
     }
