@@ -19,14 +19,15 @@ namespace AxGdPicturePro4
         // GetOcx() returns this field; AxHost.Dispose releases it as a COM object when set.
         private static readonly FieldInfo instance = typeof(AxHost).GetField("instance", BindingFlags.Instance | BindingFlags.NonPublic);
 
-        private static readonly Action<Control> createHandle = Bind<Action<Control>>("CreateHandle");
-        private static readonly Action<Control, EventArgs> onHandleCreated = Bind<Action<Control, EventArgs>>("OnHandleCreated", typeof(EventArgs));
-        private static readonly Action<Control, bool> setVisibleCore = Bind<Action<Control, bool>>("SetVisibleCore", typeof(bool));
-        private static readonly Func<Control, char, bool> processMnemonic = Bind<Func<Control, char, bool>>("ProcessMnemonic", typeof(char));
-        private static readonly Func<Control, char, bool> isInputChar = Bind<Func<Control, char, bool>>("IsInputChar", typeof(char));
-        private static readonly WndProcCall wndProc = Bind<WndProcCall>("WndProc", typeof(Message).MakeByRefType());
+        // Control's own code, for the overrides of the host partials (Bind).
+        internal static readonly Action<Control> CreateHandle = Bind<Action<Control>>("CreateHandle");
+        internal static readonly Action<Control, EventArgs> OnHandleCreated = Bind<Action<Control, EventArgs>>("OnHandleCreated", typeof(EventArgs));
+        internal static readonly Action<Control, bool> SetVisibleCore = Bind<Action<Control, bool>>("SetVisibleCore", typeof(bool));
+        internal static readonly Func<Control, char, bool> ProcessMnemonic = Bind<Func<Control, char, bool>>("ProcessMnemonic", typeof(char));
+        internal static readonly Func<Control, char, bool> IsInputChar = Bind<Func<Control, char, bool>>("IsInputChar", typeof(char));
+        internal static readonly WndProcCall WndProc = Bind<WndProcCall>("WndProc", typeof(Message).MakeByRefType());
 
-        private delegate void WndProcCall(Control control, ref Message m);
+        internal delegate void WndProcCall(Control control, ref Message m);
 
         /// <summary>
         /// Once the control has a parent, hands it the component behind a proxy typed as the
@@ -49,13 +50,6 @@ namespace AxGdPicturePro4
         {
             instance.SetValue(host, null);
         }
-
-        internal static void CreateHandle(Control control) { createHandle(control); }
-        internal static void OnHandleCreated(Control control, EventArgs e) { onHandleCreated(control, e); }
-        internal static void SetVisibleCore(Control control, bool value) { setVisibleCore(control, value); }
-        internal static bool ProcessMnemonic(Control control, char charCode) { return processMnemonic(control, charCode); }
-        internal static bool IsInputChar(Control control, char charCode) { return isInputChar(control, charCode); }
-        internal static void WndProc(Control control, ref Message m) { wndProc(control, ref m); }
 
         /// <summary>
         /// A delegate that calls Control's own method without a virtual call, so AxHost's override
