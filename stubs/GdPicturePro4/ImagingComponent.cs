@@ -66,11 +66,7 @@ namespace AxGdPicturePro4
             {
                 using (Image file = Image.FromFile(sFilePath))
                 {
-                    image = NewLike(file, file.Width, file.Height, PixelFormat.Format32bppArgb);
-                    using (Graphics g = Graphics.FromImage(image))
-                    {
-                        g.DrawImage(file, new Rectangle(0, 0, file.Width, file.Height));
-                    }
+                    image = Copy(file, PixelFormat.Format32bppArgb);
                 }
             }
             catch (Exception ex) when (ex is IOException || ex is OutOfMemoryException || ex is ArgumentException || ex is ExternalException)
@@ -314,12 +310,8 @@ namespace AxGdPicturePro4
                 }
                 catch (NotImplementedException)
                 {
-                    using (Bitmap rgb = NewLike(Native, Native.Width, Native.Height, PixelFormat.Format24bppRgb))
+                    using (Bitmap rgb = Copy(Native, PixelFormat.Format24bppRgb))
                     {
-                        using (Graphics g = Graphics.FromImage(rgb))
-                        {
-                            g.DrawImage(Native, new Rectangle(0, 0, rgb.Width, rgb.Height));
-                        }
                         rgb.Save(path, encoder, parameters);
                     }
                 }
@@ -344,6 +336,19 @@ namespace AxGdPicturePro4
         {
             Bitmap copy = new Bitmap(width, height, format);
             copy.SetResolution(image.HorizontalResolution > 0 ? image.HorizontalResolution : 96f, image.VerticalResolution > 0 ? image.VerticalResolution : 96f);
+            return copy;
+        }
+
+        /// <summary>
+        /// The image drawn into a new one of the same size and resolution in the pixel format.
+        /// </summary>
+        private static Bitmap Copy(Image image, PixelFormat format)
+        {
+            Bitmap copy = NewLike(image, image.Width, image.Height, format);
+            using (Graphics g = Graphics.FromImage(copy))
+            {
+                g.DrawImage(image, new Rectangle(0, 0, image.Width, image.Height));
+            }
             return copy;
         }
 
