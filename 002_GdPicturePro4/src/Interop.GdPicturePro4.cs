@@ -116,11 +116,6 @@ namespace GdPicturePro4
         public virtual extern ViewerMouseWheelMode MouseWheelMode { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
 
         /// <summary>
-        /// Extern members with InternalCall have no managed body. The runtime dispatches each call
-        /// through the COM interface by the DispId shown. A wrong DispId calls a different native
-        /// member instead of failing.
-        /// </summary>
-        /// <summary>
         /// The events of __GdViewer_Event, raised by the control through its source interface.
         /// </summary>
         public virtual extern event __GdViewer_ResizeControlEventHandler ResizeControl;
@@ -139,6 +134,11 @@ namespace GdPicturePro4
         public virtual extern event __GdViewer_ScrollControlEventHandler ScrollControl;
         public virtual extern event __GdViewer_ZoomChangeEventHandler ZoomChange;
 
+        /// <summary>
+        /// Extern members with InternalCall have no managed body. The runtime dispatches each call
+        /// through the COM interface by the DispId shown. A wrong DispId calls a different native
+        /// member instead of failing.
+        /// </summary>
         [DispId(0x6003005B)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Terminate();

@@ -1,6 +1,6 @@
 // Stand-in, not the real thing: the GdPicturePro4 Imaging control's members that frm_Main calls,
-// doing the work with System.Drawing (PDF through PDFsharp). Reached through StandInHost's proxy,
-// by name and parameter types.
+// doing the work with System.Drawing (image files through ImageSharp, PDF through PDFsharp).
+// Reached through StandInHost's proxy, by name and parameter types.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -12,6 +12,16 @@ using System.Runtime.InteropServices;
 using GdPicturePro4;
 using PdfSharp.Drawing;
 using PdfSharp.Pdf;
+using SixLabors.ImageSharp.Formats;
+using SixLabors.ImageSharp.Formats.Bmp;
+using SixLabors.ImageSharp.Formats.Gif;
+using SixLabors.ImageSharp.Formats.Jpeg;
+using SixLabors.ImageSharp.Formats.Png;
+using SixLabors.ImageSharp.Formats.Tiff;
+using SixLabors.ImageSharp.Formats.Tiff.Constants;
+using SixLabors.ImageSharp.Metadata;
+using SixLabors.ImageSharp.PixelFormats;
+using ImageSharp = SixLabors.ImageSharp;
 
 namespace AxGdPicturePro4
 {
@@ -209,44 +219,49 @@ namespace AxGdPicturePro4
         }
 
         /// <summary>
-        /// TifCompression's values are System.Drawing's EncoderValue (CompressionLZW 2,
-        /// CompressionCCITT4 4); a colour depth of 0 keeps the image's.
+        /// A colour depth of 0 keeps the image's. CCITT Group 4 holds only 1-bit images, so a deeper
+        /// one is written without compression.
         /// </summary>
         public ImagingStatus SaveAsTiff(string sFilename, TifCompression nModeCompression, int nColorDepth)
         {
-            EncoderParameters parameters = new EncoderParameters(nColorDepth > 0 ? 2 : 1);
-            parameters.Param[0] = new EncoderParameter(System.Drawing.Imaging.Encoder.Compression, (long)nModeCompression);
+            TiffEncoder encoder = new TiffEncoder();
             if (nColorDepth > 0)
             {
-                parameters.Param[1] = new EncoderParameter(System.Drawing.Imaging.Encoder.ColorDepth, (long)nColorDepth);
+                encoder.BitsPerPixel = (TiffBitsPerPixel)nColorDepth;
             }
-            Save(sFilename, ImageFormat.Tiff, parameters);
+            if (nModeCompression == TifCompression.CompressionLZW)
+            {
+                encoder.Compression = TiffCompression.Lzw;
+            }
+            else if (nModeCompression == TifCompression.gdTIW_CCITT_GROUP4 && nColorDepth == 1)
+            {
+                encoder.Compression = TiffCompression.CcittGroup4Fax;
+            }
+            Save(sFilename, encoder);
             return default(ImagingStatus);
         }
 
         public ImagingStatus SaveAsJpeg(string sFilename, int nQuality)
         {
-            EncoderParameters parameters = new EncoderParameters(1);
-            parameters.Param[0] = new EncoderParameter(System.Drawing.Imaging.Encoder.Quality, (long)nQuality);
-            Save(sFilename, ImageFormat.Jpeg, parameters);
+            Save(sFilename, new JpegEncoder { Quality = nQuality });
             return default(ImagingStatus);
         }
 
         public ImagingStatus SaveAsBmp(string sFilename)
         {
-            Save(sFilename, ImageFormat.Bmp, null);
+            Save(sFilename, new BmpEncoder { BitsPerPixel = BmpBitsPerPixel.Pixel8 });
             return default(ImagingStatus);
         }
 
         public ImagingStatus SaveAsPng(string sFilename)
         {
-            Save(sFilename, ImageFormat.Png, null);
+            Save(sFilename, new PngEncoder());
             return default(ImagingStatus);
         }
 
         public ImagingStatus SaveAsGif(string sFilename)
         {
-            Save(sFilename, ImageFormat.Gif, null);
+            Save(sFilename, new GifEncoder());
             return default(ImagingStatus);
         }
 
@@ -296,27 +311,25 @@ namespace AxGdPicturePro4
         }
 
         /// <summary>
-        /// Saves the native image with the format's encoder. libgdiplus writes no indexed TIFF; then
-        /// the same pixels go out as a 24-bit copy.
+        /// Saves the native image, the gray one from ConvertTo8BppGrayScaleAdv, as 8-bit gray at its
+        /// resolution (libgdiplus's encoders write no resolution).
         /// </summary>
-        private void Save(string path, ImageFormat format, EncoderParameters parameters)
+        private void Save(string path, IImageEncoder encoder)
         {
-            ImageCodecInfo encoder = ImageCodecInfo.GetImageEncoders().First(codec => codec.FormatID == format.Guid);
+            Bitmap image = Native;
+            byte[] gray = ReadPixels(image).Select(argb => Color.FromArgb(argb).R).ToArray();
             try
             {
-                try
+                using (ImageSharp.Image<L8> picture = ImageSharp.Image.LoadPixelData<L8>(gray, image.Width, image.Height))
+                using (FileStream file = File.Create(path))
                 {
-                    Native.Save(path, encoder, parameters);
-                }
-                catch (NotImplementedException)
-                {
-                    using (Bitmap rgb = Copy(Native, PixelFormat.Format24bppRgb))
-                    {
-                        rgb.Save(path, encoder, parameters);
-                    }
+                    picture.Metadata.HorizontalResolution = image.HorizontalResolution;
+                    picture.Metadata.VerticalResolution = image.VerticalResolution;
+                    picture.Metadata.ResolutionUnits = PixelResolutionUnit.PixelsPerInch;
+                    encoder.Encode(picture, file);
                 }
             }
-            catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException || ex is ArgumentException || ex is ExternalException)
+            catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException || ex is ArgumentException)
             {
                 throw new IOException("The image file " + path + " cannot be written: " + ex.Message, ex);
             }

@@ -61,8 +61,10 @@ namespace VcAutoConvert.Tests
             Ui.Run(() =>
             {
                 string folder = Ui.NewFolder();
-                using (Monitoring(folder, format, false))
+                using (MainWindow window = Monitoring(folder, format, false))
                 {
+                    window.Control<NumericUpDown>("NumericUpDown1").Value = 200;
+                    window.Control<NumericUpDown>("NumericUpDown2").Value = 400;
                     Write(folder, "house.plt", House);
                     string output = Path.Combine(folder, "house." + extension);
                     Assert.True(Ui.Until(() => File.Exists(output) && !File.Exists(Path.Combine(folder, "housetmp.tif"))));
@@ -74,6 +76,11 @@ namespace VcAutoConvert.Tests
                         using (Bitmap image = new Bitmap(output))
                         {
                             Assert.True(image.GetPixel(image.Width * 3 / 4, image.Height * 3 / 10).GetBrightness() > 0.95f);
+                            if (extension == "tif" || extension == "png")
+                            {
+                                // PNG stores pixels per metre in whole numbers.
+                                Assert.Equal(new Size(200, 400), Size.Round(new SizeF(image.HorizontalResolution, image.VerticalResolution)));
+                            }
                         }
                     }
                 }
