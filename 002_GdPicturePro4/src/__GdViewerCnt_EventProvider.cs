@@ -91,7 +91,7 @@ namespace GdPicturePro4 {
             {
                 // n is the count before any removal, so it also tells below whether this was the
                 // last helper.
-                int  n = m_aEventSinkHelpers.Count, i = 0;
+                int  n = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count, i = 0;
                 if (0 < n)
                 {
                     do
@@ -164,7 +164,7 @@ namespace GdPicturePro4 {
             System.Threading.Monitor.Enter(this);
             try
             {
-                int  n = m_aEventSinkHelpers.Count, i = 0;
+                int  n = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count, i = 0;
                 if (0 < n)
                 {
                     do
@@ -226,7 +226,7 @@ namespace GdPicturePro4 {
             System.Threading.Monitor.Enter(this);
             try
             {
-                int  n = m_aEventSinkHelpers.Count, i = 0;
+                int  n = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count, i = 0;
                 if (0 < n)
                 {
                     do
@@ -289,7 +289,7 @@ namespace GdPicturePro4 {
             System.Threading.Monitor.Enter(this);
             try
             {
-                int  n = m_aEventSinkHelpers.Count, i = 0;
+                int  n = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count, i = 0;
                 if (0 < n)
                 {
                     do
@@ -352,7 +352,7 @@ namespace GdPicturePro4 {
             System.Threading.Monitor.Enter(this);
             try
             {
-                int  n = m_aEventSinkHelpers.Count, i = 0;
+                int  n = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count, i = 0;
                 if (0 < n)
                 {
                     do
@@ -413,7 +413,7 @@ namespace GdPicturePro4 {
             System.Threading.Monitor.Enter(this);
             try
             {
-                int  n = m_aEventSinkHelpers.Count, i = 0;
+                int  n = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count, i = 0;
                 if (0 < n)
                 {
                     do
@@ -474,7 +474,7 @@ namespace GdPicturePro4 {
             System.Threading.Monitor.Enter(this);
             try
             {
-                int  n = m_aEventSinkHelpers.Count, i = 0;
+                int  n = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count, i = 0;
                 if (0 < n)
                 {
                     do
@@ -535,7 +535,7 @@ namespace GdPicturePro4 {
             System.Threading.Monitor.Enter(this);
             try
             {
-                int  n = m_aEventSinkHelpers.Count, i = 0;
+                int  n = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count, i = 0;
                 if (0 < n)
                 {
                     do
@@ -596,7 +596,7 @@ namespace GdPicturePro4 {
             System.Threading.Monitor.Enter(this);
             try
             {
-                int  n = m_aEventSinkHelpers.Count, i = 0;
+                int  n = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count, i = 0;
                 if (0 < n)
                 {
                     do
@@ -657,7 +657,7 @@ namespace GdPicturePro4 {
             System.Threading.Monitor.Enter(this);
             try
             {
-                int  n = m_aEventSinkHelpers.Count, i = 0;
+                int  n = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count, i = 0;
                 if (0 < n)
                 {
                     do
@@ -718,7 +718,7 @@ namespace GdPicturePro4 {
             System.Threading.Monitor.Enter(this);
             try
             {
-                int  n = m_aEventSinkHelpers.Count, i = 0;
+                int  n = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count, i = 0;
                 if (0 < n)
                 {
                     do
@@ -779,7 +779,7 @@ namespace GdPicturePro4 {
             System.Threading.Monitor.Enter(this);
             try
             {
-                int  n = m_aEventSinkHelpers.Count, i = 0;
+                int  n = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count, i = 0;
                 if (0 < n)
                 {
                     do
@@ -840,7 +840,7 @@ namespace GdPicturePro4 {
             System.Threading.Monitor.Enter(this);
             try
             {
-                int  n = m_aEventSinkHelpers.Count, i = 0;
+                int  n = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count, i = 0;
                 if (0 < n)
                 {
                     do
@@ -901,7 +901,7 @@ namespace GdPicturePro4 {
             System.Threading.Monitor.Enter(this);
             try
             {
-                int  n = m_aEventSinkHelpers.Count, i = 0;
+                int  n = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count, i = 0;
                 if (0 < n)
                 {
                     do
@@ -962,7 +962,7 @@ namespace GdPicturePro4 {
             System.Threading.Monitor.Enter(this);
             try
             {
-                int  n = m_aEventSinkHelpers.Count, i = 0;
+                int  n = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count, i = 0;
                 if (0 < n)
                 {
                     do
@@ -1023,7 +1023,7 @@ namespace GdPicturePro4 {
             System.Threading.Monitor.Enter(this);
             try
             {
-                int  n = m_aEventSinkHelpers.Count, i = 0;
+                int  n = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count, i = 0;
                 if (0 < n)
                 {
                     do
