@@ -374,13 +374,13 @@ namespace GdPicturePro4
 		/// </summary>
 		public void remove_ResizeControl(__GdViewer_ResizeControlEventHandler handler)
 		{
-			// Expects at least one earlier add. EventSinkList is created only by Init, so it is
-			// null when no sink is registered.
+			// EventSinkList is created only by Init, so it is null when no sink is registered;
+			// removing then changes nothing.
 			lock(this)
 			{
 				// Counted before RemoveAt, so the release test below sees the size including this
 				// sink; a value of 1 means this was the last one.
-				int handlerCount = EventSinkList.Count;
+				int handlerCount = (EventSinkList == null) ? 0 : EventSinkList.Count;
 				// Scans from the front, so when a handler was added more than once the earliest
 				// sink is the one removed.
 				for (int index = 0; index < handlerCount; index++)
@@ -453,7 +453,7 @@ namespace GdPicturePro4
 			// depends on the sinks of all events together.
 			lock(this)
 			{
-				int handlerCount = EventSinkList.Count;
+				int handlerCount = (EventSinkList == null) ? 0 : EventSinkList.Count;
 				for (int index = 0; index < handlerCount; index++)
 				{
 					__GdViewer_SinkHelper sinkObject = (__GdViewer_SinkHelper)EventSinkList[index];
@@ -514,7 +514,7 @@ namespace GdPicturePro4
 			// Same as remove_ResizeControl, matching on m_MouseDownControlDelegate.
 			lock(this)
 			{
-				int handlerCount = EventSinkList.Count;
+				int handlerCount = (EventSinkList == null) ? 0 : EventSinkList.Count;
 				for (int index = 0; index < handlerCount; index++)
 				{
 					__GdViewer_SinkHelper sinkObject = (__GdViewer_SinkHelper)EventSinkList[index];
@@ -575,7 +575,7 @@ namespace GdPicturePro4
 			// Same as remove_ResizeControl, matching on m_DblClickControlDelegate.
 			lock(this)
 			{
-				int handlerCount = EventSinkList.Count;
+				int handlerCount = (EventSinkList == null) ? 0 : EventSinkList.Count;
 				for (int index = 0; index < handlerCount; index++)
 				{
 					__GdViewer_SinkHelper sinkObject = (__GdViewer_SinkHelper)EventSinkList[index];
@@ -635,7 +635,7 @@ namespace GdPicturePro4
 			// Same as remove_ResizeControl, matching on m_ClickControlDelegate.
 			lock(this)
 			{
-				int handlerCount = EventSinkList.Count;
+				int handlerCount = (EventSinkList == null) ? 0 : EventSinkList.Count;
 				for (int index = 0; index < handlerCount; index++)
 				{
 					__GdViewer_SinkHelper sinkObject = (__GdViewer_SinkHelper)EventSinkList[index];
@@ -696,7 +696,7 @@ namespace GdPicturePro4
 			// Same as remove_ResizeControl, matching on m_MouseMoveControlDelegate.
 			lock(this)
 			{
-				int handlerCount = EventSinkList.Count;
+				int handlerCount = (EventSinkList == null) ? 0 : EventSinkList.Count;
 				for (int index = 0; index < handlerCount; index++)
 				{
 					__GdViewer_SinkHelper sinkObject = (__GdViewer_SinkHelper)EventSinkList[index];
@@ -756,7 +756,7 @@ namespace GdPicturePro4
 			// Same as remove_ResizeControl, matching on m_KeyDownControlDelegate.
 			lock(this)
 			{
-				int handlerCount = EventSinkList.Count;
+				int handlerCount = (EventSinkList == null) ? 0 : EventSinkList.Count;
 				for (int index = 0; index < handlerCount; index++)
 				{
 					__GdViewer_SinkHelper sinkObject = (__GdViewer_SinkHelper)EventSinkList[index];
@@ -816,7 +816,7 @@ namespace GdPicturePro4
 			// Same as remove_ResizeControl, matching on m_KeyUpControlDelegate.
 			lock(this)
 			{
-				int handlerCount = EventSinkList.Count;
+				int handlerCount = (EventSinkList == null) ? 0 : EventSinkList.Count;
 				for (int index = 0; index < handlerCount; index++)
 				{
 					__GdViewer_SinkHelper sinkObject = (__GdViewer_SinkHelper)EventSinkList[index];
@@ -877,7 +877,7 @@ namespace GdPicturePro4
 			// Same as remove_ResizeControl, matching on m_KeyPressControlDelegate.
 			lock(this)
 			{
-				int handlerCount = EventSinkList.Count;
+				int handlerCount = (EventSinkList == null) ? 0 : EventSinkList.Count;
 				for (int index = 0; index < handlerCount; index++)
 				{
 					__GdViewer_SinkHelper sinkObject = (__GdViewer_SinkHelper)EventSinkList[index];
@@ -935,7 +935,7 @@ namespace GdPicturePro4
 		{
 			lock(this)
 			{
-				int handlerCount = EventSinkList.Count;
+				int handlerCount = (EventSinkList == null) ? 0 : EventSinkList.Count;
 				for (int index = 0; index < handlerCount; index++)
 				{
 					__GdViewer_SinkHelper sinkObject = (__GdViewer_SinkHelper)EventSinkList[index];
@@ -993,7 +993,7 @@ namespace GdPicturePro4
 		{
 			lock(this)
 			{
-				int handlerCount = EventSinkList.Count;
+				int handlerCount = (EventSinkList == null) ? 0 : EventSinkList.Count;
 				for (int index = 0; index < handlerCount; index++)
 				{
 					__GdViewer_SinkHelper sinkObject = (__GdViewer_SinkHelper)EventSinkList[index];
@@ -1051,7 +1051,7 @@ namespace GdPicturePro4
 		{
 			lock(this)
 			{
-				int handlerCount = EventSinkList.Count;
+				int handlerCount = (EventSinkList == null) ? 0 : EventSinkList.Count;
 				for (int index = 0; index < handlerCount; index++)
 				{
 					__GdViewer_SinkHelper sinkObject = (__GdViewer_SinkHelper)EventSinkList[index];
@@ -1111,7 +1111,7 @@ namespace GdPicturePro4
 		{
 			lock(this)
 			{
-				int handlerCount = EventSinkList.Count;
+				int handlerCount = (EventSinkList == null) ? 0 : EventSinkList.Count;
 				for (int index = 0; index < handlerCount; index++)
 				{
 					__GdViewer_SinkHelper sinkObject = (__GdViewer_SinkHelper)EventSinkList[index];
@@ -1169,7 +1169,7 @@ namespace GdPicturePro4
 		{
 			lock(this)
 			{
-				int handlerCount = EventSinkList.Count;
+				int handlerCount = (EventSinkList == null) ? 0 : EventSinkList.Count;
 				for (int index = 0; index < handlerCount; index++)
 				{
 					__GdViewer_SinkHelper sinkObject = (__GdViewer_SinkHelper)EventSinkList[index];
@@ -1230,7 +1230,7 @@ namespace GdPicturePro4
 			// Same as remove_ResizeControl, matching on m_ZoomChangeDelegate.
 			lock(this)
 			{
-				int handlerCount = EventSinkList.Count;
+				int handlerCount = (EventSinkList == null) ? 0 : EventSinkList.Count;
 				for (int index = 0; index < handlerCount; index++)
 				{
 					__GdViewer_SinkHelper sinkObject = (__GdViewer_SinkHelper)EventSinkList[index];
@@ -1289,7 +1289,7 @@ namespace GdPicturePro4
 		{
 			lock(this)
 			{
-				int handlerCount = EventSinkList.Count;
+				int handlerCount = (EventSinkList == null) ? 0 : EventSinkList.Count;
 				for (int index = 0; index < handlerCount; index++)
 				{
 					__GdViewer_SinkHelper sinkObject = (__GdViewer_SinkHelper)EventSinkList[index];
