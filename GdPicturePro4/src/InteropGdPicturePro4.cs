@@ -4,7 +4,7 @@ namespace GdPicturePro4
 	using System.Runtime.InteropServices;
     
 #if LEFT_OUT_COPY
-	// Left out of the build: Interop.GdPicturePro4.GdViewerCnt.cs holds the copy that the callers compile against (README).
+	// Left out of the build: __GdViewer.cs holds the copy that the callers compile against (README).
 	/// <summary>
 	/// This class provides declaration for the __GdViewer dispatch interface. 
 	/// </summary>
