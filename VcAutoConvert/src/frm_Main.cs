@@ -1621,7 +1621,6 @@ namespace VcAutoConvert
 			num_Red.Value =  Red;
 			num_Green.Value = Green;
 			num_Blue.Value = Blue;
-			System.Drawing.Color alphaBlueColor = System.Drawing.Color.FromArgb((int) Alpha,(int) Red,(int) Green,(int) Blue );
 
 
             // The filter puts "*." in front, so the extension is expected without a dot or
@@ -1768,7 +1767,6 @@ namespace VcAutoConvert
                 int targetWidth,targetHeight;
                 int imageWidth,imageHeight;
                 int wmImg = 0;
-                int WmWidth,WmHeight;
                 int img;
                 int hBgColor;
                 Microsoft.Win32.RegistryKey objRegKey;
@@ -2185,12 +2183,12 @@ namespace VcAutoConvert
 				// itself.
 				gdPic.ColorGetARGBFromARGBValue(ColorDialog1.Color.ToArgb(),ref Alpha, ref Red, ref Green, ref Blue);
 				Panel1.BackColor = ColorDialog1.Color;
-				num_Red.Value = (decimal)Red;
-				num_Green.Value =(decimal) Green;
-				num_Blue.Value =(decimal) Blue;
+				num_Red.Value = Red;
+				num_Green.Value = Green;
+				num_Blue.Value = Blue;
 				RegistryKey objRegKey;
 				objRegKey = Registry.LocalMachine.OpenSubKey ("software\\TALSAREN\\VcAutoConvert\\Watermark", true);
-				objRegKey.SetValue("Transparent", (Int32)ColorDialog1.Color.ToArgb());
+				objRegKey.SetValue("Transparent", ColorDialog1.Color.ToArgb());
 				objRegKey.Close();
 			}
 		}
