@@ -32,6 +32,8 @@ namespace VcAutoConvert
         private byte Blue;
         private bool Logging;
         private bool Debug;
+        // The size and last write time of each plot when it was last handed to the converter.
+        private System.Collections.Hashtable convertedStates = new System.Collections.Hashtable();
 		private System.Windows.Forms.MenuItem _MenuItem5;
 
 		private System.Windows.Forms.CheckBox _chk_AutoStart;
@@ -1751,8 +1753,8 @@ namespace VcAutoConvert
 
 		/// <summary>
 		/// Runs on the UI thread because the watcher's SynchronizingObject is this form. The window
-		/// is frozen while the converter runs and while any debug message box is open. Only events
-		/// whose ChangeType is Changed are processed.
+		/// is frozen while a plot is being written, while the converter runs and while any debug
+		/// message box is open. Only events whose ChangeType is Changed are processed.
 		/// </summary>
 		private void FileSystemWatcher1_Changed(System.Object sender, System.IO.FileSystemEventArgs e)
 		{
@@ -1774,12 +1776,28 @@ namespace VcAutoConvert
                 if (e.ChangeType == System.IO.WatcherChangeTypes.Changed)
                 {
 
+                    // A plot that is still being written raises an event for each write. It is
+                    // converted once its size and last write time have held still for a second,
+                    // and only once in each such state.
+                    FileInfo plot = new FileInfo(e.FullPath);
+                    string state = null;
+                    while (plot.Exists && state != plot.Length + " " + plot.LastWriteTimeUtc.Ticks)
+                    {
+                        state = plot.Length + " " + plot.LastWriteTimeUtc.Ticks;
+                        if (state == (string)convertedStates[e.FullPath])
+                        {
+                            return;
+                        }
+                        System.Threading.Thread.Sleep(1000);
+                        plot.Refresh();
+                    }
                     // The event can name a file that no longer exists, for example one removed by
                     // the KillSource step of an earlier run. Nothing is done then.
                     if (!File.Exists(e.FullPath))
                     {
                         return;
                     }
+                    convertedStates[e.FullPath] = state;
                     if (Logging)
                     {
                         EventLog1.WriteEntry("Dateiereignis festgestellt: " + e.FullPath, EventLogEntryType.Information);

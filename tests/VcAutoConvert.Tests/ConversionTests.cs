@@ -6,6 +6,7 @@ using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
 using System.Runtime.InteropServices;
+using System.Threading;
 using System.Windows.Forms;
 using AxGdPicturePro4;
 using Xunit;
@@ -99,6 +100,48 @@ namespace VcAutoConvert.Tests
                     string plot = Write(folder, "house.plt", House);
                     Assert.True(Ui.Until(() => File.Exists(Path.Combine(folder, "house.png")) && !File.Exists(Path.Combine(folder, "housetmp.tif"))));
                     Assert.False(File.Exists(plot));
+                }
+            });
+        }
+
+        [Theory]
+        [InlineData(true)]
+        [InlineData(false)]
+        public void APlotWrittenInPartsIsConvertedOnceWhenComplete(bool killSource)
+        {
+            Ui.Run(() =>
+            {
+                string folder = Ui.NewFolder();
+                HashSet<string> before = LogFiles();
+                using (MainWindow window = Monitoring(folder, 4, false))
+                {
+                    window.Control<CheckBox>("chk_Logging").Checked = true;
+                    window.Control<CheckBox>("chk_KillSource").Checked = killSource;
+                    string plot = Path.Combine(folder, "house.plt");
+                    string whole = Write(Ui.NewFolder(), "house.plt", House);
+                    // The walls first, the roof and door a moment later, as a slow copy writes.
+                    Thread writer = new Thread(() =>
+                    {
+                        using (StreamWriter copy = new StreamWriter(plot))
+                        {
+                            int roof = House.IndexOf("PU0,6000");
+                            copy.Write(House.Substring(0, roof));
+                            copy.Flush();
+                            Thread.Sleep(300);
+                            copy.Write(House.Substring(roof));
+                        }
+                    });
+                    writer.Start();
+                    string output = Path.Combine(folder, "house.png");
+                    Assert.True(Ui.Until(() => !writer.IsAlive && File.Exists(output) && File.Exists(plot) != killSource));
+                    // The events of both writes have come in by now; each is handled.
+                    Thread.Sleep(1500);
+                    Application.DoEvents();
+                    Assert.Single(NewEntries(before), entry => entry.Contains("Konvertierung gestartet"));
+                    using (Image image = Image.FromFile(output))
+                    {
+                        Assert.Equal(ConvertedSize(whole), image.Size);
+                    }
                 }
             });
         }
